@@ -1,0 +1,10 @@
+using ZALVATIA.Logistica.Shared.Dtos.Entities.Interfaces;
+using ZALVATIA.Logistica.Shared.Entities;
+
+namespace ZALVATIA.Logistica.Shared.Dtos.Entities
+{
+    public class ArticoloDto : Articolo,
+        IArticoloDto
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using ZALVATIA.Logistica.Shared.Entities.Interfaces;
+
+
+namespace ZALVATIA.Logistica.Shared.Dtos.Entities.Interfaces
+{
+    public interface ITicketTipoDto : ITicketTipo
+    {
+        bool IsValid();
+    }
+}

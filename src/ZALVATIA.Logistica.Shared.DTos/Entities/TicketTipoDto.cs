@@ -1,0 +1,14 @@
+using ZALVATIA.Logistica.Shared.Dtos.Entities.Interfaces;
+using ZALVATIA.Logistica.Shared.Entities;
+
+namespace ZALVATIA.Logistica.Shared.Dtos.Entities
+{
+    public class TicketTipoDto : TicketTipo,
+        ITicketTipoDto
+    {
+        public new bool IsValid()
+        {
+            return !(string.IsNullOrEmpty(this.Codice));
+        }
+    }
+}
