@@ -1,5 +1,6 @@
 using ZALVATIA.Logistica.Shared.Dtos.Entities.Interfaces;
 using ZALVATIA.Logistica.Shared.Entities;
+using ZALVATIA.Logistica.Shared.Enums;
 using System;
 
 

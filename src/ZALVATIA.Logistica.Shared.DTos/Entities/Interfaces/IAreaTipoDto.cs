@@ -1,0 +1,8 @@
+using ZALVATIA.Logistica.Shared.Entities.Interfaces;
+
+namespace ZALVATIA.Logistica.Shared.Dtos.Entities.Interfaces
+{
+    public interface IAreaTipoDto : IAreaTipo
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using ZALVATIA.Logistica.Shared.Entities.Interfaces;
+
+namespace ZALVATIA.Logistica.Shared.Entities
+{
+    public class AreaTipo : IAreaTipo
+    {
+    }
+}

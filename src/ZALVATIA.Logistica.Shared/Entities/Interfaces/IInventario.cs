@@ -1,0 +1,6 @@
+namespace ZALVATIA.Logistica.Shared.Entities.Interfaces
+{
+    public interface IInventario
+    {
+    }
+}

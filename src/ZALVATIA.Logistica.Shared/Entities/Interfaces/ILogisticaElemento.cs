@@ -1,0 +1,7 @@
+namespace ZALVATIA.Logistica.Shared.Entities.Interfaces
+{
+    public interface ILogisticaElemento
+    {
+        decimal Qta { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ZALVATIA.Logistica.Shared.Enums
+{
+    public enum eTipiLocazione
+    {
+        TUTTI
+    }
+}
