@@ -53,5 +53,35 @@ namespace ZALVATIA.Logistica.Shared.Dtos.Tests
             Assert.True(Locazione().IsValid());
             Assert.False(senzaArea.IsValid());
         }
+
+        [Fact]
+        public void Clone_CopiaSeparataDellaLocazioneEDellElemento()
+        {
+            var locazione = Locazione();
+            var copia = (LocazioneDto)locazione.Clone();
+            copia.Corsia = "04";
+
+            Assert.Equal("MAG1-A-03-12-SX-2", locazione.ToLocazioneConLatoString());
+            Assert.Equal("MAG1-A-04-12-SX-2", copia.ToLocazioneConLatoString());
+
+            var elemento = new LogisticaElementoDto() { Qta = 5m, Locazione = locazione };
+            var copiaElemento = (LogisticaElementoDto)elemento.Clone();
+            copiaElemento.Qta = 1m;
+
+            Assert.Equal(5m, elemento.Qta);
+            Assert.Same(locazione, copiaElemento.Locazione);
+        }
+
+        [Fact]
+        public void Equals_LaLocazioneLettaDalBarcodeCoincide_AltroPianoNo()
+        {
+            var locazione = Locazione();
+            var altroPiano = Locazione();
+            altroPiano.PianoCodice = 3;
+
+            Assert.True(locazione.Equals(LocazioneDto.FromBarcodeString("LOCAZIONE@" + locazione.ToBarcodeString())));
+            Assert.False(locazione.Equals(altroPiano));
+            Assert.False(locazione.Equals(null));
+        }
     }
 }

@@ -21,12 +21,18 @@ namespace ZALVATIA.Logistica.Shared.Dtos.Entities
 
         public bool Equals(ILocazione? locazione)
         {
-            return false;
+            return locazione != null
+                && MagazzinoCodice == locazione.MagazzinoCodice
+                && AreaCodice == locazione.AreaCodice
+                && Corsia == locazione.Corsia
+                && Lato == locazione.Lato
+                && Numerazione == locazione.Numerazione
+                && PianoCodice == locazione.PianoCodice;
         }
 
         public ILocazioneDto Clone()
         {
-            return new LocazioneDto();
+            return (ILocazioneDto)MemberwiseClone();
 
         }
 

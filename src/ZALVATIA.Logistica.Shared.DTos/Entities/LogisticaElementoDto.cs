@@ -14,7 +14,7 @@ namespace ZALVATIA.Logistica.Shared.Dtos.Entities
 
         public ILogisticaElementoDto Clone()
         {
-            return new LogisticaElementoDto();
+            return (ILogisticaElementoDto)MemberwiseClone();
         }
     }
 }
