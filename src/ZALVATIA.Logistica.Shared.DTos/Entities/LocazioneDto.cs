@@ -38,7 +38,7 @@ namespace ZALVATIA.Logistica.Shared.Dtos.Entities
 
         public bool IsValid()
         {
-            bool numerazioneTutte = Numerazione.Equals(eLocazioneNumerazioni.ALL);
+            bool numerazioneTutte = Numerazione.Equals((short)eLocazioneNumerazioni.ALL);
             bool pianoTutti = PianoCodice.Equals((short)-1);
 
             if (string.IsNullOrEmpty(MagazzinoCodice)

@@ -3,8 +3,8 @@ namespace ZALVATIA.Logistica.Shared.Enums
     /// <summary>
     /// Valori speciali di Locazione.Numerazione (short): le numerazioni partono da 1, ALL indica tutte.
     /// </summary>
-    public static class eLocazioneNumerazioni
+    public enum eLocazioneNumerazioni : short
     {
-        public const short ALL = 0;
+        ALL = 0
     }
 }
