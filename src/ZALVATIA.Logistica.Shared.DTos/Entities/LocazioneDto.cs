@@ -46,7 +46,7 @@ namespace ZALVATIA.Logistica.Shared.Dtos.Entities
                 || !string.IsNullOrEmpty(Corsia)
                 || !numerazioneTutte)
             {
-                if (Numerazione.Equals((short)0) && pianoTutti)
+                if (numerazioneTutte && pianoTutti)
                 {
                     return true;
                 }
